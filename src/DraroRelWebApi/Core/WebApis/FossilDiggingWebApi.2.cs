@@ -1,0 +1,7 @@
+namespace DraroRelWebApi.Core.WebApis;
+
+using DraroRel.Shared.Client.Fossils.Categories.Entities;
+
+public partial class FossilDiggingWebApi : ICategoryWebApi
+{
+}
