@@ -3,7 +3,7 @@ namespace DraroRelWebApi.Core.WebApis;
 using DraroRel.Shared.Auth;
 using DraroRel.Shared.Auth.Web;
 using DraroRelWebApi.Core.Domains.References.Interfaces.WebApis;
-using MyNet.UI.Controllers;
+using DraroRel.Proto.Identity;
 
 /// <summary>
 /// The unbound  web api accessor.

@@ -2,7 +2,6 @@ namespace DraroRelWebApi.Core.WebApis;
 
 using DraroRel.Shared.Auth;
 using DraroRel.Shared.Auth.Web;
-using DraroRel.Shared.Client.Users.Sessions.Entities;
 using DraroRel.Shared.Client.Users.Users.Entities;
 using DraroRel.Proto.Identity;
 using DraroRelWebApi.Core.Domains.References.Interfaces.WebApis;

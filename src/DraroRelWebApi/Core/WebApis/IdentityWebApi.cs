@@ -5,17 +5,13 @@ using DraroRel.Shared.Auth;
 using DraroRel.Shared.Auth.Web;
 using DraroRel.Shared.Client.Sessions.Entities;
 using DraroRel.Shared.Exceptions;
-using DraroRel.Shared.Helpers;
 using DraroRel.Versions.v1;
 using DraroRel.Proto.Identity;
 using DraroRelWebApi.Core.Domains.References.Interfaces.WebApis;
 using Grpc.Core;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
-using MyNet.Utilities;
-using MyNet.Utilities.Urls;
 using MyNet.Utilities.Localizing;
-using RazorBlueprints.Web.Helpers;
 
 /// <summary>
 /// Server-side implementation of the V1 Identity Endpoints.

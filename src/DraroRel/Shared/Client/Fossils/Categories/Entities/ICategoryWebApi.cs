@@ -1,0 +1,8 @@
+namespace DraroRel.Shared.Client.Fossils.Categories.Entities;
+
+/// <summary>
+/// Category web api.
+/// </summary>
+public interface ICategoryWebApi
+{
+}
