@@ -4,6 +4,7 @@ using System.Net;
 using System.Resources;
 using DraroRel.Proto.Identity;
 using DraroRel.Shared.Exceptions;
+using DraroRelWebApi.Core.Domains.References.Interfaces.WebApis;
 using DraroRelWebApi.Core.WebApis;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Configuration;
@@ -54,3 +55,19 @@ foreach (var task in tasks)
 }
 
 Console.WriteLine($"Preparation tasks run: {tasks.Count}");
+
+var unbound = provider.GetRequiredService<IUnboundIdentityWebApi>();
+var login = await unbound.LoginAsync(new LoginRequest { Username = username }, "secret");
+Console.WriteLine($"Logged in over HTTP: access token {login.AccessToken}");
+try
+{
+  await unbound.LoginAsync(new LoginRequest { Username = username }, "wrong");
+}
+catch (WebApiException error)
+{
+  Console.WriteLine($"Wrong password: {error.Message} ({error.ErrorCode})");
+}
+
+IIdentityWebApi http = identity;
+var (verified, status) = await http.VerifyTokenAsync(new VerifyTokenRequest { AccessToken = login.AccessToken });
+Console.WriteLine($"Token verified over HTTP: {(int)status} {status}, user {verified.UserId}");

@@ -5,7 +5,7 @@ namespace IdentityServer;
 using Microsoft.AspNetCore.Server.Kestrel.Core;
 
 /// <summary>
-/// Builds the stand-in: gRPC and HTTP JSON on one HTTP/2-only endpoint (Kestrel speaks gRPC over
+/// Builds the stand-in: gRPC and the HTTP JSON routes on one HTTP/2-only endpoint (Kestrel speaks gRPC over
 /// cleartext only there), at the address --urls gives, which is meant to be loopback.
 /// </summary>
 public static class IdentityServerApp
@@ -20,6 +20,7 @@ public static class IdentityServerApp
 
     var app = builder.Build();
     app.MapGrpcService<IdentityGrpcService>();
+    app.MapIdentityRoutes();
     return app;
   }
 }

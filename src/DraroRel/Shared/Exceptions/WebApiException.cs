@@ -115,9 +115,8 @@ public class WebApiException : FriendlyException, IReadOnlyDictionary<string, st
     // fallback is duplicate login.
     if (friendlyEx == null && statusCode == HttpStatusCode.Conflict)
     {
-      // Any other 409 ends here. The text is the captcha message, while the code is
-      // DuplicateUserErrorCode.
-      friendlyEx = new WebApiException(localizer.Localize("WebApi_CaptchaResultWasIncorrect"), DuplicateUserErrorCode);
+      // Any other 409 ends here, reported as a duplicate account.
+      friendlyEx = new WebApiException(localizer.Localize(DuplicateUserErrorCode), DuplicateUserErrorCode);
     }
 
     // 100 Continue is the only status that returns true, and it never builds an exception.
