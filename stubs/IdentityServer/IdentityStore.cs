@@ -90,11 +90,7 @@ public class IdentityStore
   {
     lock (_gate)
     {
-      if (!_sessions.TryGetValue(request.RefreshToken, out var session) || session.Closed)
-      {
-        throw Unauthorized();
-      }
-
+      var session = this.OpenSessionOf(request.RefreshToken);
       return new RenewAuthTokenResponse { AccessToken = this.IssueAccessToken(session.UserId, session) };
     }
   }
@@ -252,14 +248,14 @@ public class IdentityStore
   {
     lock (_gate)
     {
-      if (!_sessions.TryGetValue(refreshToken, out var session) || session.Closed)
-      {
-        throw Unauthorized();
-      }
-
-      session.Closed = true;
+      this.OpenSessionOf(refreshToken).Closed = true;
       return new Empty();
     }
+  }
+
+  private OpenSession OpenSessionOf(string refreshToken)
+  {
+    return _sessions.TryGetValue(refreshToken, out var session) && !session.Closed ? session : throw Unauthorized();
   }
 
   private string IssueAccessToken(long userId, OpenSession? session)
