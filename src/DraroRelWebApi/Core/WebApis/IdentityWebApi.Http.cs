@@ -49,8 +49,7 @@ public partial class IdentityWebApi : IIdentityWebApi
   {
     // Only the status code comes back; no body is read. The route is chosen by the string passed
     // to GetLocalizedUri, so renaming that string changes the endpoint called.
-    var statusCode = await this.PostWithoutResponseAsync(this.GetLocalizedUri("Logout"), ct ?? CancellationToken.None, request);
-    return statusCode;
+    return await this.PostWithoutResponseAsync(this.GetLocalizedUri("Logout"), ct ?? CancellationToken.None, request);
   }
 
   /// <inheritdoc />
@@ -67,8 +66,7 @@ public partial class IdentityWebApi : IIdentityWebApi
   /// <inheritdoc />
   public async Task<HttpStatusCode> RevokeTokenAsync(RevokeTokenRequest request, CancellationToken? ct = null)
   {
-    var statusCode = await this.PostWithoutResponseAsync(this.GetLocalizedUri("RevokeToken"), ct ?? CancellationToken.None, request);
-    return statusCode;
+    return await this.PostWithoutResponseAsync(this.GetLocalizedUri("RevokeToken"), ct ?? CancellationToken.None, request);
   }
 
   /// <inheritdoc />
@@ -84,22 +82,19 @@ public partial class IdentityWebApi : IIdentityWebApi
   /// <inheritdoc />
   public async Task<HttpStatusCode> UpdateUserAsync(UpdateUserRequest request, CancellationToken? ct = null)
   {
-    var statusCode = await this.PostWithoutResponseAsync(this.GetLocalizedUri("UpdateUser"), ct ?? CancellationToken.None, request);
-    return statusCode;
+    return await this.PostWithoutResponseAsync(this.GetLocalizedUri("UpdateUser"), ct ?? CancellationToken.None, request);
   }
 
   /// <inheritdoc />
   public async Task<HttpStatusCode> UpdateUserLogoAsync(UpdateUserLogoRequest request, CancellationToken? ct = null)
   {
-    var statusCode = await this.PostWithoutResponseAsync(this.GetLocalizedUri("UpdateUserLogo"), ct ?? CancellationToken.None, request);
-    return statusCode;
+    return await this.PostWithoutResponseAsync(this.GetLocalizedUri("UpdateUserLogo"), ct ?? CancellationToken.None, request);
   }
 
   /// <inheritdoc />
   public async Task<HttpStatusCode> ClearUserLogoAsync(ClearUserLogoRequest request, CancellationToken? ct = null)
   {
-    var statusCode = await this.PostWithoutResponseAsync(this.GetLocalizedUri("ClearUserLogo"), ct ?? CancellationToken.None, request);
-    return statusCode;
+    return await this.PostWithoutResponseAsync(this.GetLocalizedUri("ClearUserLogo"), ct ?? CancellationToken.None, request);
   }
 
   /// <inheritdoc />
@@ -138,15 +133,13 @@ public partial class IdentityWebApi : IIdentityWebApi
   /// <inheritdoc />
   public async Task<HttpStatusCode> DeleteInviteAsync(DeleteInviteRequest request, CancellationToken? ct = null)
   {
-    var statusCode = await this.PostWithoutResponseAsync(this.GetLocalizedUri("DeleteInvite"), ct ?? CancellationToken.None, request);
-    return statusCode;
+    return await this.PostWithoutResponseAsync(this.GetLocalizedUri("DeleteInvite"), ct ?? CancellationToken.None, request);
   }
   
   /// <inheritdoc />
   public async Task<HttpStatusCode> ChangePasswordAsync(ChangePasswordRequest request, CancellationToken? ct = null)
   {
-    var statusCode = await this.PostWithoutResponseAsync(this.GetLocalizedUri("ChangePassword"), ct ?? CancellationToken.None, request);
-    return statusCode;
+    return await this.PostWithoutResponseAsync(this.GetLocalizedUri("ChangePassword"), ct ?? CancellationToken.None, request);
   }
 
   /// <inheritdoc />
@@ -162,8 +155,7 @@ public partial class IdentityWebApi : IIdentityWebApi
   /// <inheritdoc />
   public async Task<HttpStatusCode> DeleteActiveSessionAsync(DeleteActiveSessionRequest request, CancellationToken? ct = null)
   {
-    var statusCode = await this.PostWithoutResponseAsync(this.GetLocalizedUri("DeleteActiveSession"), ct ?? CancellationToken.None, request);
-    return statusCode;
+    return await this.PostWithoutResponseAsync(this.GetLocalizedUri("DeleteActiveSession"), ct ?? CancellationToken.None, request);
   }
 
   /// <inheritdoc />

@@ -41,8 +41,7 @@ public partial class IdentityWebApi : WebApiBase, IIdentityWebApi
 
   public async Task<RegisterResponse> RegisterAsync(RegisterRequest request, CancellationToken ct)
   {
-    var response = await this.Client.RegisterAsync(request, cancellationToken: ct);
-    return response;
+    return await this.Client.RegisterAsync(request, cancellationToken: ct);
   }
 
   /// <summary>
@@ -71,8 +70,7 @@ public partial class IdentityWebApi : WebApiBase, IIdentityWebApi
 
   public async Task<RenewAuthTokenResponse> RenewAuthTokenAsync(RenewAuthTokenRequest request, CancellationToken ct = default)
   {
-    var response = await this.Client.RenewAuthTokenAsync(request, cancellationToken: ct);
-    return response;
+    return await this.Client.RenewAuthTokenAsync(request, cancellationToken: ct);
   }
 
   public async Task UpdateUserAsync(UpdateUserRequest request, CancellationToken ct = default)
